@@ -16,7 +16,7 @@ namespace view
 			{
 					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(PBViewAllianceWarLayout), instance.GetType() );
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace view
 					instance = new PBViewAllianceWarLayout();
 					ProtoBuf.ProtoReader.NoteObject( instance, reader );
 				}
-				reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+				reader.AppendExtensionData( instance );
 			}
 			// An empty message still returns an instance.
 			if( instance == null )

@@ -13,8 +13,8 @@ namespace view
     {
       // Only the exact type is accepted, so a derived instance throws rather than being written
       // without its extra members.
-      if (((object) ((object) obj).GetType()) != typeof (PBViewDestiny))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewDestiny), ((object) obj).GetType());
+      if (obj.GetType() != typeof (PBViewDestiny))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewDestiny), obj.GetType());
       // A field goes on the wire only when its Specified flag is set, so an unset field and one
       // holding zero stay distinct after a round trip.
       if (obj.userIdSpecified)
@@ -37,7 +37,7 @@ namespace view
       }
       // Fields kept from an earlier read but not mapped here are written back after the known
       // ones, so data from a newer schema survives.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -57,7 +57,7 @@ namespace view
               // NoteObject registers the new instance with the reader before any field is set,
               // which keeps reference tracking in step.
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num2 = instance.ReadInt64();
@@ -68,7 +68,7 @@ namespace view
             if (obj == null)
             {
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num3 = instance.ReadInt32();
@@ -79,7 +79,7 @@ namespace view
             if (obj == null)
             {
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num4 = instance.ReadInt32();
@@ -91,10 +91,10 @@ namespace view
             if (obj == null)
             {
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
-            instance.AppendExtensionData((IExtensible) obj);
+            instance.AppendExtensionData(obj);
             continue;
         }
       }
@@ -103,7 +103,7 @@ namespace view
       if (obj == null)
       {
         PBViewDestiny backingInstance = new PBViewDestiny();
-        ProtoReader.NoteObject((object) backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, instance);
         obj = backingInstance;
       }
       return obj;

@@ -12,8 +12,8 @@ namespace view
     public static void Write(PBViewEquipFragment obj, ProtoWriter writer)
     {
       // Subtypes are rejected so that no members beyond these four are silently lost.
-      if (((object) ((object) obj).GetType()) != typeof (PBViewEquipFragment))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewEquipFragment), ((object) obj).GetType());
+      if (obj.GetType() != typeof (PBViewEquipFragment))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewEquipFragment), obj.GetType());
       // A field is written only when its Specified flag is set, so a count of zero still goes out
       // when marked.
       if (obj.idSpecified)
@@ -41,7 +41,7 @@ namespace view
         ProtoWriter.WriteInt32(num, writer);
       }
       // Extension data kept from reading is written back after the known fields.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num2 = instance.ReadInt64();
@@ -72,7 +72,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num3 = instance.ReadInt64();
@@ -83,7 +83,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num4 = instance.ReadInt32();
@@ -94,7 +94,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num5 = instance.ReadInt32();
@@ -106,10 +106,10 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
-            instance.AppendExtensionData((IExtensible) obj);
+            instance.AppendExtensionData(obj);
             continue;
         }
       }
@@ -117,7 +117,7 @@ namespace view
       if (obj == null)
       {
         PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-        ProtoReader.NoteObject((object) backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, instance);
         obj = backingInstance;
       }
       return obj;

@@ -13,8 +13,8 @@ namespace view
     {
       // A subclass instance is refused here, because only the fields of PBViewEquip itself would
       // be written.
-      if (((object) ((object) obj).GetType()) != typeof (PBViewEquip))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewEquip), ((object) obj).GetType());
+      if (obj.GetType() != typeof (PBViewEquip))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewEquip), obj.GetType());
       // Each field is written only when its Specified flag is true, so a slot holding zero is
       // still sent when marked.
       if (obj.idSpecified)
@@ -108,7 +108,7 @@ namespace view
         ProtoWriter.WriteInt32(num, writer);
       }
       // Unknown fields captured on read are appended last, so they pass through unchanged.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num2 = instance.ReadInt64();
@@ -140,7 +140,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num3 = instance.ReadInt64();
@@ -151,7 +151,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num4 = instance.ReadInt32();
@@ -162,7 +162,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num5 = instance.ReadInt32();
@@ -173,7 +173,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num6 = instance.ReadInt32();
@@ -186,7 +186,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num7 = instance.ReadInt32();
@@ -197,7 +197,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num8 = instance.ReadInt32();
@@ -208,7 +208,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num9 = instance.ReadInt32();
@@ -219,7 +219,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num10 = instance.ReadInt32();
@@ -230,7 +230,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num11 = instance.ReadInt64();
@@ -241,7 +241,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num12 = instance.ReadInt32();
@@ -252,7 +252,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num13 = instance.ReadInt32();
@@ -263,7 +263,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num14 = instance.ReadInt32();
@@ -274,7 +274,7 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num15 = instance.ReadInt32();
@@ -287,10 +287,10 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
-            instance.AppendExtensionData((IExtensible) obj);
+            instance.AppendExtensionData(obj);
             continue;
         }
       }
@@ -298,7 +298,7 @@ namespace view
       if (obj == null)
       {
         PBViewEquip backingInstance = new PBViewEquip();
-        ProtoReader.NoteObject((object) backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, instance);
         obj = backingInstance;
       }
       return obj;

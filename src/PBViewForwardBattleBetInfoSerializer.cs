@@ -13,8 +13,8 @@ namespace view
     public static void Write(PBViewForwardBattleBetInfo obj, ProtoWriter writer)
     {
       // Only PBViewForwardBattleBetInfo itself is accepted; a subtype throws.
-      if (((object) ((object) obj).GetType()) != typeof (PBViewForwardBattleBetInfo))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewForwardBattleBetInfo), ((object) obj).GetType());
+      if (obj.GetType() != typeof (PBViewForwardBattleBetInfo))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewForwardBattleBetInfo), obj.GetType());
       // A string is written only when its flag is set and its value is non-null; a flagged null
       // string is skipped entirely.
       if (obj.leftUserIconSpecified)
@@ -126,7 +126,7 @@ namespace view
         ProtoWriter.WriteInt32(num, writer);
       }
       // Fields kept from a read but not mapped here are appended last.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -144,7 +144,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             // A null result leaves the current string in place, yet the Specified flag is still
@@ -158,7 +158,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             string str2 = instance.ReadString();
@@ -170,7 +170,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             string str3 = instance.ReadString();
@@ -182,7 +182,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             string str4 = instance.ReadString();
@@ -194,7 +194,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             string str5 = instance.ReadString();
@@ -206,7 +206,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             string str6 = instance.ReadString();
@@ -220,7 +220,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num2 = instance.ReadInt32();
@@ -231,7 +231,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num3 = instance.ReadInt32();
@@ -242,7 +242,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             bool flag1 = instance.ReadBoolean();
@@ -253,7 +253,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             bool flag2 = instance.ReadBoolean();
@@ -264,7 +264,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num4 = instance.ReadInt32();
@@ -275,7 +275,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num5 = instance.ReadInt32();
@@ -286,7 +286,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num6 = instance.ReadInt32();
@@ -297,7 +297,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num7 = instance.ReadInt32();
@@ -309,10 +309,10 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
-            instance.AppendExtensionData((IExtensible) obj);
+            instance.AppendExtensionData(obj);
             continue;
         }
       }
@@ -320,7 +320,7 @@ namespace view
       if (obj == null)
       {
         PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-        ProtoReader.NoteObject((object) backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, instance);
         obj = backingInstance;
       }
       return obj;

@@ -14,8 +14,8 @@ namespace view
     public static void Write(PBViewForwardBattleNotification obj, ProtoWriter writer)
     {
       // Subtypes are refused so that members not listed here are not silently dropped.
-      if (((object) ((object) obj).GetType()) != typeof (PBViewForwardBattleNotification))
-        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewForwardBattleNotification), ((object) obj).GetType());
+      if (obj.GetType() != typeof (PBViewForwardBattleNotification))
+        TypeModel.ThrowUnexpectedSubtype(typeof (PBViewForwardBattleNotification), obj.GetType());
       if (obj.idSpecified)
       {
         long num = obj.id;
@@ -52,7 +52,7 @@ namespace view
         ProtoWriter.WriteInt32(num, writer);
       }
       // Unmapped fields from an earlier read are written back last.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -69,7 +69,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             long num2 = instance.ReadInt64();
@@ -80,7 +80,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             string str = instance.ReadString();
@@ -92,7 +92,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             // New strings are appended to the existing list, so reading into a filled instance
@@ -113,7 +113,7 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
             int num3 = instance.ReadInt32();
@@ -125,10 +125,10 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject((object) backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, instance);
               obj = backingInstance;
             }
-            instance.AppendExtensionData((IExtensible) obj);
+            instance.AppendExtensionData(obj);
             continue;
         }
       }
@@ -136,7 +136,7 @@ namespace view
       if (obj == null)
       {
         PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-        ProtoReader.NoteObject((object) backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, instance);
         obj = backingInstance;
       }
       return obj;

@@ -75,7 +75,7 @@ namespace view
 
 			// Unknown fields captured during Read are written back last, so a message passed
 			// through keeps fields this code does not know.
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -100,7 +100,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+						reader.AppendExtensionData( instance );
 						continue;
 
 					case 1:

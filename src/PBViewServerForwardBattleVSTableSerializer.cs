@@ -146,7 +146,7 @@ namespace view
 			}
 
 			// Extension data kept from reading is appended after all known fields.
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+						reader.AppendExtensionData( instance );
 						continue;
 
 					case 1:

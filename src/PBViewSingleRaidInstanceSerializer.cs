@@ -41,7 +41,7 @@ namespace view
 			}
 
 			// Unknown fields kept from a previous read are written back after the known ones.
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace view
 							instance = new PBViewSingleRaidInstance();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+						reader.AppendExtensionData( instance );
 						continue;
 
 					case 1:

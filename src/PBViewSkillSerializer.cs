@@ -78,7 +78,7 @@ namespace view
 			}
 
 			// Extension data is appended last so that unknown fields from earlier input are kept.
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+						reader.AppendExtensionData( instance );
 						continue;
 
 					case 1:

@@ -34,7 +34,7 @@ namespace view
 			}
 
 			// Unknown fields from input are re-emitted after the known fields.
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace view
 							instance = new PBViewSoldierLevel();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+						reader.AppendExtensionData( instance );
 						continue;
 
 					case 1:

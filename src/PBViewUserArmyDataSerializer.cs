@@ -13,8 +13,8 @@ namespace view {
     public static void Write(PBViewUserArmyData obj, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted, since a subclass would carry members this field list does
       // not write.
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserArmyData)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserArmyData), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserArmyData)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserArmyData), obj.GetType());
       }
       // Repeated ints are written unpacked, one header per element, so an empty or null list
       // writes nothing at all.

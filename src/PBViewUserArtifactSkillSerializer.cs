@@ -7,8 +7,8 @@ namespace view {
   public class PBViewUserArtifactSkillSerializer  {
     
     public static void Write(PBViewUserArtifactSkill obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserArtifactSkill)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserArtifactSkill), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserArtifactSkill)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserArtifactSkill), obj.GetType());
       }
       if (obj.gidSpecified) {
         int gid = obj.gid;

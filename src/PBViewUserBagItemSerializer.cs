@@ -7,8 +7,8 @@ namespace view {
   public class PBViewUserBagItemSerializer  {
     
     public static void Write(PBViewUserBagItem obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserBagItem)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBagItem), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserBagItem)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBagItem), obj.GetType());
       }
       // None of the three fields has a Specified flag, so all are always written, zero included.
       long id = obj.id;

@@ -7,8 +7,8 @@ namespace view {
   public class PBViewUserBagSerializer  {
     
     public static void Write(PBViewUserBag obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserBag)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBag), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserBag)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBag), obj.GetType());
       }
       // Capacity has no Specified flag and is always written, even when it is zero.
       int capacity = obj.capacity;

@@ -7,8 +7,8 @@ namespace view {
   public class PBViewUserBetInfoSerializer  {
     
     public static void Write(PBViewUserBetInfo obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserBetInfo)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBetInfo), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserBetInfo)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBetInfo), obj.GetType());
       }
       // Each string needs both its Specified flag and a non-null value before it is written, so a
       // specified null produces no field.

@@ -7,8 +7,8 @@ namespace view {
   public class PBViewUserBossWarSerializer  {
     
     public static void Write(PBViewUserBossWar obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserBossWar)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBossWar), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserBossWar)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBossWar), obj.GetType());
       }
       if (obj.dpsSpecified) {
         int dps = obj.dps;

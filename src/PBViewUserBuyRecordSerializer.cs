@@ -7,8 +7,8 @@ namespace view {
   public class PBViewUserBuyRecordSerializer  {
     
     public static void Write(PBViewUserBuyRecord obj, global::ProtoBuf.ProtoWriter writer) {
-      if (((global::ProtoBuf.IExtensible) obj).GetType() != typeof (global::view.PBViewUserBuyRecord)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBuyRecord), ((global::ProtoBuf.IExtensible) obj).GetType());
+      if (obj.GetType() != typeof (global::view.PBViewUserBuyRecord)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::view.PBViewUserBuyRecord), obj.GetType());
       }
       if (obj.gidSpecified) {
         int gid = obj.gid;

@@ -6,7 +6,7 @@ namespace view {
     public class ViewForwardBattleSerializer {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static void Write(view.ViewForwardBattle obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)(obj.GetType()) != (object)(typeof(ViewForwardBattle)))) {
+            if ((obj.GetType() != typeof(ViewForwardBattle))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewForwardBattle), obj.GetType());
             }
             if (obj.idSpecified) {

@@ -16,7 +16,7 @@ namespace back.network.pb
 			{
 					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(PBBattleSummaryMessage), instance.GetType() );
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData( (ProtoBuf.IExtensible)instance, writer );
+			ProtoBuf.ProtoWriter.AppendExtensionData( instance, writer );
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace back.network.pb
 					instance = new PBBattleSummaryMessage();
 					ProtoBuf.ProtoReader.NoteObject( instance, reader );
 				}
-				reader.AppendExtensionData( (ProtoBuf.IExtensible)instance );
+				reader.AppendExtensionData( instance );
 			}
 			// An empty message still returns an instance.
 			if( instance == null )
