@@ -19,21 +19,18 @@ namespace view
       // holding zero stay distinct after a round trip.
       if (obj.userIdSpecified)
       {
-        long num = obj.userId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.userId, writer);
       }
       if (obj.battleStarSpecified)
       {
-        int num = obj.battleStar;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.battleStar, writer);
       }
       if (obj.levelSpecified)
       {
-        int num = obj.level;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.level, writer);
       }
       // Fields kept from an earlier read but not mapped here are written back after the known
       // ones, so data from a newer schema survives.
@@ -43,13 +40,13 @@ namespace view
     /// <summary>
     /// Fills the given instance, or creates one the first time a field arrives, and returns it.
     /// </summary>
-    public static PBViewDestiny Read(PBViewDestiny obj, ProtoReader instance)
+    public static PBViewDestiny Read(PBViewDestiny obj, ProtoReader reader)
     {
-      int num1;
+      int field;
       // A header of zero or less marks the end of this message or of the stream.
-      while ((num1 = instance.ReadFieldHeader()) > 0)
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 1:
             if (obj == null)
@@ -57,33 +54,30 @@ namespace view
               // NoteObject registers the new instance with the reader before any field is set,
               // which keeps reference tracking in step.
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num2 = instance.ReadInt64();
-            obj.userId = num2;
+            obj.userId = reader.ReadInt64();
             obj.userIdSpecified = true;
             continue;
           case 2:
             if (obj == null)
             {
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num3 = instance.ReadInt32();
-            obj.battleStar = num3;
+            obj.battleStar = reader.ReadInt32();
             obj.battleStarSpecified = true;
             continue;
           case 3:
             if (obj == null)
             {
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num4 = instance.ReadInt32();
-            obj.level = num4;
+            obj.level = reader.ReadInt32();
             obj.levelSpecified = true;
             continue;
           // Unrecognised field numbers are kept as extension data instead of being dropped.
@@ -91,10 +85,10 @@ namespace view
             if (obj == null)
             {
               PBViewDestiny backingInstance = new PBViewDestiny();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            instance.AppendExtensionData(obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -103,7 +97,7 @@ namespace view
       if (obj == null)
       {
         PBViewDestiny backingInstance = new PBViewDestiny();
-        ProtoReader.NoteObject(backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, reader);
         obj = backingInstance;
       }
       return obj;

@@ -18,27 +18,23 @@ namespace view
       // when marked.
       if (obj.idSpecified)
       {
-        long num = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
       }
       if (obj.userIdSpecified)
       {
-        long num = obj.userId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.userId, writer);
       }
       if (obj.gidSpecified)
       {
-        int num = obj.gid;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.gid, writer);
       }
       if (obj.countSpecified)
       {
-        int num = obj.count;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.count, writer);
       }
       // Extension data kept from reading is written back after the known fields.
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -47,13 +43,13 @@ namespace view
     /// <summary>
     /// Returns the given instance filled in, or a new one if obj was null.
     /// </summary>
-    public static PBViewEquipFragment Read(PBViewEquipFragment obj, ProtoReader instance)
+    public static PBViewEquipFragment Read(PBViewEquipFragment obj, ProtoReader reader)
     {
-      int num1;
+      int field;
       // Reading ends when the header number is zero or less.
-      while ((num1 = instance.ReadFieldHeader()) > 0)
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 1:
             // The instance is created on the first field and registered with the reader before
@@ -61,44 +57,40 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num2 = instance.ReadInt64();
-            obj.id = num2;
+            obj.id = reader.ReadInt64();
             obj.idSpecified = true;
             continue;
           case 2:
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num3 = instance.ReadInt64();
-            obj.userId = num3;
+            obj.userId = reader.ReadInt64();
             obj.userIdSpecified = true;
             continue;
           case 3:
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num4 = instance.ReadInt32();
-            obj.gid = num4;
+            obj.gid = reader.ReadInt32();
             obj.gidSpecified = true;
             continue;
           case 4:
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num5 = instance.ReadInt32();
-            obj.count = num5;
+            obj.count = reader.ReadInt32();
             obj.countSpecified = true;
             continue;
           // Unknown fields are saved as extension data instead of being discarded.
@@ -106,10 +98,10 @@ namespace view
             if (obj == null)
             {
               PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            instance.AppendExtensionData(obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -117,7 +109,7 @@ namespace view
       if (obj == null)
       {
         PBViewEquipFragment backingInstance = new PBViewEquipFragment();
-        ProtoReader.NoteObject(backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, reader);
         obj = backingInstance;
       }
       return obj;

@@ -19,93 +19,79 @@ namespace view
       // still sent when marked.
       if (obj.idSpecified)
       {
-        long num = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
       }
       if (obj.userIdSpecified)
       {
-        long num = obj.userId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.userId, writer);
       }
       if (obj.gidSpecified)
       {
-        int num = obj.gid;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.gid, writer);
       }
       if (obj.levelSpecified)
       {
-        int num = obj.level;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.level, writer);
       }
       if (obj.activeSpecified)
       {
-        int num = obj.active;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.active, writer);
       }
       // Slot numbering skips 6 to 8 and 13 to 16, and the reader expects exactly these numbers, so
       // both sides must change together.
       if (obj.slot0GidSpecified)
       {
-        int num = obj.slot0Gid;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.slot0Gid, writer);
       }
       if (obj.slot1GidSpecified)
       {
-        int num = obj.slot1Gid;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.slot1Gid, writer);
       }
       if (obj.slot2GidSpecified)
       {
-        int num = obj.slot2Gid;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.slot2Gid, writer);
       }
       if (obj.slot3GidSpecified)
       {
-        int num = obj.slot3Gid;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.slot3Gid, writer);
       }
       // heroId is a 64-bit varint, so it is read back with ReadInt64; switching one side to 32
       // bits would truncate large ids.
       if (obj.heroIdSpecified)
       {
-        long num = obj.heroId;
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.heroId, writer);
       }
       // Slots 4 and 5 sit after heroId on the wire and take numbers 18 and 19, not the ones right
       // after slot 3.
       if (obj.slot4GidSpecified)
       {
-        int num = obj.slot4Gid;
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.slot4Gid, writer);
       }
       if (obj.slot5GidSpecified)
       {
-        int num = obj.slot5Gid;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.slot5Gid, writer);
       }
       if (obj.starSpecified)
       {
-        int num = obj.star;
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.star, writer);
       }
       if (obj.legendSpecified)
       {
-        int num = obj.legend;
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.legend, writer);
       }
       // Unknown fields captured on read are appended last, so they pass through unchanged.
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -115,13 +101,13 @@ namespace view
     /// Reads fields in any order; a repeated field number overwrites the earlier value, and the
     /// last value read wins.
     /// </summary>
-    public static PBViewEquip Read(PBViewEquip obj, ProtoReader instance)
+    public static PBViewEquip Read(PBViewEquip obj, ProtoReader reader)
     {
-      int num1;
+      int field;
       // The loop stops on a header of zero, which ends the message.
-      while ((num1 = instance.ReadFieldHeader()) > 0)
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 1:
             // Each case creates and registers the instance lazily, so a caller passing null gets a
@@ -129,55 +115,50 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num2 = instance.ReadInt64();
-            obj.id = num2;
+            obj.id = reader.ReadInt64();
             obj.idSpecified = true;
             continue;
           case 2:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num3 = instance.ReadInt64();
-            obj.userId = num3;
+            obj.userId = reader.ReadInt64();
             obj.userIdSpecified = true;
             continue;
           case 3:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num4 = instance.ReadInt32();
-            obj.gid = num4;
+            obj.gid = reader.ReadInt32();
             obj.gidSpecified = true;
             continue;
           case 4:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num5 = instance.ReadInt32();
-            obj.level = num5;
+            obj.level = reader.ReadInt32();
             obj.levelSpecified = true;
             continue;
           case 5:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num6 = instance.ReadInt32();
-            obj.active = num6;
+            obj.active = reader.ReadInt32();
             obj.activeSpecified = true;
             continue;
           // Field numbers here must match the writer exactly, or values land in the wrong slot or
@@ -186,99 +167,90 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num7 = instance.ReadInt32();
-            obj.slot0Gid = num7;
+            obj.slot0Gid = reader.ReadInt32();
             obj.slot0GidSpecified = true;
             continue;
           case 10:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num8 = instance.ReadInt32();
-            obj.slot1Gid = num8;
+            obj.slot1Gid = reader.ReadInt32();
             obj.slot1GidSpecified = true;
             continue;
           case 11:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num9 = instance.ReadInt32();
-            obj.slot2Gid = num9;
+            obj.slot2Gid = reader.ReadInt32();
             obj.slot2GidSpecified = true;
             continue;
           case 12:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num10 = instance.ReadInt32();
-            obj.slot3Gid = num10;
+            obj.slot3Gid = reader.ReadInt32();
             obj.slot3GidSpecified = true;
             continue;
           case 17:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num11 = instance.ReadInt64();
-            obj.heroId = num11;
+            obj.heroId = reader.ReadInt64();
             obj.heroIdSpecified = true;
             continue;
           case 18:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num12 = instance.ReadInt32();
-            obj.slot4Gid = num12;
+            obj.slot4Gid = reader.ReadInt32();
             obj.slot4GidSpecified = true;
             continue;
           case 19:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num13 = instance.ReadInt32();
-            obj.slot5Gid = num13;
+            obj.slot5Gid = reader.ReadInt32();
             obj.slot5GidSpecified = true;
             continue;
           case 20:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num14 = instance.ReadInt32();
-            obj.star = num14;
+            obj.star = reader.ReadInt32();
             obj.starSpecified = true;
             continue;
           case 21:
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num15 = instance.ReadInt32();
-            obj.legend = num15;
+            obj.legend = reader.ReadInt32();
             obj.legendSpecified = true;
             continue;
           // Any other field number is stored as extension data so that writing the object again
@@ -287,10 +259,10 @@ namespace view
             if (obj == null)
             {
               PBViewEquip backingInstance = new PBViewEquip();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            instance.AppendExtensionData(obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -298,7 +270,7 @@ namespace view
       if (obj == null)
       {
         PBViewEquip backingInstance = new PBViewEquip();
-        ProtoReader.NoteObject(backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, reader);
         obj = backingInstance;
       }
       return obj;

@@ -19,111 +19,103 @@ namespace view
       // string is skipped entirely.
       if (obj.leftUserIconSpecified)
       {
-        string str = obj.leftUserIcon;
+        string leftUserIcon = obj.leftUserIcon;
         // Without this check WriteString would get null, so a null is treated the same as an unset
         // field.
-        if (str != null)
+        if (leftUserIcon != null)
         {
           ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(leftUserIcon, writer);
         }
       }
       if (obj.leftServerSpecified)
       {
-        string str = obj.leftServer;
-        if (str != null)
+        string leftServer = obj.leftServer;
+        if (leftServer != null)
         {
           ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(leftServer, writer);
         }
       }
       if (obj.leftNameSpecified)
       {
-        string str = obj.leftName;
-        if (str != null)
+        string leftName = obj.leftName;
+        if (leftName != null)
         {
           ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(leftName, writer);
         }
       }
       if (obj.rightUserIconSpecified)
       {
-        string str = obj.rightUserIcon;
-        if (str != null)
+        string rightUserIcon = obj.rightUserIcon;
+        if (rightUserIcon != null)
         {
           ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(rightUserIcon, writer);
         }
       }
       if (obj.rightServerSpecified)
       {
-        string str = obj.rightServer;
-        if (str != null)
+        string rightServer = obj.rightServer;
+        if (rightServer != null)
         {
           ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(rightServer, writer);
         }
       }
       if (obj.rightNameSpecified)
       {
-        string str = obj.rightName;
-        if (str != null)
+        string rightName = obj.rightName;
+        if (rightName != null)
         {
           ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(rightName, writer);
         }
       }
       // The bet and gold amounts are signed 32-bit varints, so a negative value takes ten bytes on
       // the wire.
       if (obj.leftBetGoldSpecified)
       {
-        int num = obj.leftBetGold;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.leftBetGold, writer);
       }
       if (obj.rightBetGoldSpecified)
       {
-        int num = obj.rightBetGold;
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.rightBetGold, writer);
       }
       // Booleans are written as varints with value 0 or 1.
       if (obj.leftWinSpecified)
       {
-        bool flag = obj.leftWin;
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(flag, writer);
+        ProtoWriter.WriteBoolean(obj.leftWin, writer);
       }
       // hasFighten is sent only when its flag is set, so false and absent stay distinct.
       if (obj.hasFightenSpecified)
       {
-        bool flag = obj.hasFighten;
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(flag, writer);
+        ProtoWriter.WriteBoolean(obj.hasFighten, writer);
       }
       if (obj.roundSpecified)
       {
-        int num = obj.round;
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.round, writer);
       }
       if (obj.acheiveGoldSpecified)
       {
-        int num = obj.acheiveGold;
         ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.acheiveGold, writer);
       }
       if (obj.leftDestinyLevelSpecified)
       {
-        int num = obj.leftDestinyLevel;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.leftDestinyLevel, writer);
       }
       if (obj.rightDestinyLevelSpecified)
       {
-        int num = obj.rightDestinyLevel;
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.rightDestinyLevel, writer);
       }
       // Fields kept from a read but not mapped here are appended last.
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -132,86 +124,86 @@ namespace view
     /// <summary>
     /// Fills the given instance, creating and registering one on the first field if obj is null.
     /// </summary>
-    public static PBViewForwardBattleBetInfo Read(PBViewForwardBattleBetInfo obj, ProtoReader instance)
+    public static PBViewForwardBattleBetInfo Read(PBViewForwardBattleBetInfo obj, ProtoReader reader)
     {
-      int num1;
+      int field;
       // The loop runs until a header of zero marks the end of the message.
-      while ((num1 = instance.ReadFieldHeader()) > 0)
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 7:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
             // A null result leaves the current string in place, yet the Specified flag is still
             // set.
-            string str1 = instance.ReadString();
-            if (str1 != null)
-              obj.leftUserIcon = str1;
+            string leftUserIcon = reader.ReadString();
+            if (leftUserIcon != null)
+              obj.leftUserIcon = leftUserIcon;
             obj.leftUserIconSpecified = true;
             continue;
           case 8:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            string str2 = instance.ReadString();
-            if (str2 != null)
-              obj.leftServer = str2;
+            string leftServer = reader.ReadString();
+            if (leftServer != null)
+              obj.leftServer = leftServer;
             obj.leftServerSpecified = true;
             continue;
           case 9:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            string str3 = instance.ReadString();
-            if (str3 != null)
-              obj.leftName = str3;
+            string leftName = reader.ReadString();
+            if (leftName != null)
+              obj.leftName = leftName;
             obj.leftNameSpecified = true;
             continue;
           case 10:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            string str4 = instance.ReadString();
-            if (str4 != null)
-              obj.rightUserIcon = str4;
+            string rightUserIcon = reader.ReadString();
+            if (rightUserIcon != null)
+              obj.rightUserIcon = rightUserIcon;
             obj.rightUserIconSpecified = true;
             continue;
           case 11:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            string str5 = instance.ReadString();
-            if (str5 != null)
-              obj.rightServer = str5;
+            string rightServer = reader.ReadString();
+            if (rightServer != null)
+              obj.rightServer = rightServer;
             obj.rightServerSpecified = true;
             continue;
           case 12:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            string str6 = instance.ReadString();
-            if (str6 != null)
-              obj.rightName = str6;
+            string rightName = reader.ReadString();
+            if (rightName != null)
+              obj.rightName = rightName;
             obj.rightNameSpecified = true;
             continue;
           // From field 13 on, the numbers are varints and must be read with the same types the
@@ -220,88 +212,80 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num2 = instance.ReadInt32();
-            obj.leftBetGold = num2;
+            obj.leftBetGold = reader.ReadInt32();
             obj.leftBetGoldSpecified = true;
             continue;
           case 14:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num3 = instance.ReadInt32();
-            obj.rightBetGold = num3;
+            obj.rightBetGold = reader.ReadInt32();
             obj.rightBetGoldSpecified = true;
             continue;
           case 15:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            bool flag1 = instance.ReadBoolean();
-            obj.leftWin = flag1;
+            obj.leftWin = reader.ReadBoolean();
             obj.leftWinSpecified = true;
             continue;
           case 16:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            bool flag2 = instance.ReadBoolean();
-            obj.hasFighten = flag2;
+            obj.hasFighten = reader.ReadBoolean();
             obj.hasFightenSpecified = true;
             continue;
           case 17:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num4 = instance.ReadInt32();
-            obj.round = num4;
+            obj.round = reader.ReadInt32();
             obj.roundSpecified = true;
             continue;
           case 18:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num5 = instance.ReadInt32();
-            obj.acheiveGold = num5;
+            obj.acheiveGold = reader.ReadInt32();
             obj.acheiveGoldSpecified = true;
             continue;
           case 19:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num6 = instance.ReadInt32();
-            obj.leftDestinyLevel = num6;
+            obj.leftDestinyLevel = reader.ReadInt32();
             obj.leftDestinyLevelSpecified = true;
             continue;
           case 20:
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num7 = instance.ReadInt32();
-            obj.rightDestinyLevel = num7;
+            obj.rightDestinyLevel = reader.ReadInt32();
             obj.rightDestinyLevelSpecified = true;
             continue;
           // Numbers outside 7 to 20 are kept as extension data.
@@ -309,10 +293,10 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            instance.AppendExtensionData(obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -320,7 +304,7 @@ namespace view
       if (obj == null)
       {
         PBViewForwardBattleBetInfo backingInstance = new PBViewForwardBattleBetInfo();
-        ProtoReader.NoteObject(backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, reader);
         obj = backingInstance;
       }
       return obj;

@@ -18,28 +18,27 @@ namespace view
         TypeModel.ThrowUnexpectedSubtype(typeof (PBViewForwardBattleNotification), obj.GetType());
       if (obj.idSpecified)
       {
-        long num = obj.id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(num, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
       }
       // textId is written only when flagged and non-null.
       if (obj.textIdSpecified)
       {
-        string str = obj.textId;
-        if (str != null)
+        string textId = obj.textId;
+        if (textId != null)
         {
           ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-          ProtoWriter.WriteString(str, writer);
+          ProtoWriter.WriteString(textId, writer);
         }
       }
       // textParams has no Specified flag; every element goes out as its own field 3, and a null or
       // empty list writes nothing.
-      List<string> local = obj.textParams;
-      if (local != null)
+      List<string> textParams = obj.textParams;
+      if (textParams != null)
       {
         // Elements are written unpacked, one header per string, and the reader loops over the same
         // field number.
-        foreach (string current in local)
+        foreach (string current in textParams)
         {
           ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
           ProtoWriter.WriteString(current, writer);
@@ -47,9 +46,8 @@ namespace view
       }
       if (obj.patternIndexSpecified)
       {
-        int num = obj.patternIndex;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(obj.patternIndex, writer);
       }
       // Unmapped fields from an earlier read are written back last.
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -58,66 +56,64 @@ namespace view
     /// <summary>
     /// Returns the given instance filled in, or a new one when obj was null.
     /// </summary>
-    public static PBViewForwardBattleNotification Read(PBViewForwardBattleNotification obj, ProtoReader instance)
+    public static PBViewForwardBattleNotification Read(PBViewForwardBattleNotification obj, ProtoReader reader)
     {
-      int num1;
-      while ((num1 = instance.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 1:
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            long num2 = instance.ReadInt64();
-            obj.id = num2;
+            obj.id = reader.ReadInt64();
             obj.idSpecified = true;
             continue;
           case 2:
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            string str = instance.ReadString();
-            if (str != null)
-              obj.textId = str;
+            string textId = reader.ReadString();
+            if (textId != null)
+              obj.textId = textId;
             obj.textIdSpecified = true;
             continue;
           case 3:
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
             // New strings are appended to the existing list, so reading into a filled instance
             // adds to its parameters.
-            List<string> local = obj.textParams;
-            if (local == null)
-              local = new List<string>();
+            List<string> textParams = obj.textParams;
+            if (textParams == null)
+              textParams = new List<string>();
             // The field number is saved so the loop keeps reading while the next header repeats
             // it.
-            int fieldNumber = instance.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
-              local.Add(instance.ReadString());
+              textParams.Add(reader.ReadString());
             }
-            while (instance.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(fieldNumber));
             continue;
           case 4:
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            int num3 = instance.ReadInt32();
-            obj.patternIndex = num3;
+            obj.patternIndex = reader.ReadInt32();
             obj.patternIndexSpecified = true;
             continue;
           // Other field numbers are kept as extension data.
@@ -125,10 +121,10 @@ namespace view
             if (obj == null)
             {
               PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-              ProtoReader.NoteObject(backingInstance, instance);
+              ProtoReader.NoteObject(backingInstance, reader);
               obj = backingInstance;
             }
-            instance.AppendExtensionData(obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -136,7 +132,7 @@ namespace view
       if (obj == null)
       {
         PBViewForwardBattleNotification backingInstance = new PBViewForwardBattleNotification();
-        ProtoReader.NoteObject(backingInstance, instance);
+        ProtoReader.NoteObject(backingInstance, reader);
         obj = backingInstance;
       }
       return obj;
