@@ -22,55 +22,48 @@ namespace view
 			// off the wire rather than written as zero.
 			if( instance.leftUserSpecified )
 			{
-				long val1 = instance.leftUser;
 				// Field numbers must match the reader's switch cases; changing one here without
 				// the reader breaks round-tripping.
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val1, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.leftUser, writer );
 			}
 
 			if( instance.leftTotalGoldSpecified )
 			{
-				int val2 = instance.leftTotalGold;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val2, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.leftTotalGold, writer );
 			}
 
 			if( instance.leftTotalBetCountSpecified )
 			{
-				int val3 = instance.leftTotalBetCount;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val3, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.leftTotalBetCount, writer );
 			}
 
 			if( instance.rightUserSpecified )
 			{
-				long val4 = instance.rightUser;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val4, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.rightUser, writer );
 			}
 
 			if( instance.rightTotalGoldSpecified )
 			{
-				int val5 = instance.rightTotalGold;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val5, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.rightTotalGold, writer );
 			}
 
 			if( instance.rightTotalBetCountSpecified )
 			{
-				int val6 = instance.rightTotalBetCount;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val6, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.rightTotalBetCount, writer );
 			}
 
 			if( instance.vsIdSpecified )
 			{
-				long val7 = instance.vsId;
 				// The vsId field uses number 16, not 7, and the reader's case 16 must stay in step
 				// with it.
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 16, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val7, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.vsId, writer );
 			}
 
 			// Unknown fields captured during Read are written back last, so a message passed
@@ -109,8 +102,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val1 = reader.ReadInt64();
-						instance.leftUser = val1;
+						instance.leftUser = reader.ReadInt64();
 						// Setting the Specified flag marks the field as present, so a value of
 						// zero that was read is still written back.
 						instance.leftUserSpecified = true;
@@ -122,8 +114,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val2 = reader.ReadInt32();
-						instance.leftTotalGold = val2;
+						instance.leftTotalGold = reader.ReadInt32();
 						instance.leftTotalGoldSpecified = true;
 						continue;
 
@@ -133,8 +124,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val3 = reader.ReadInt32();
-						instance.leftTotalBetCount = val3;
+						instance.leftTotalBetCount = reader.ReadInt32();
 						instance.leftTotalBetCountSpecified = true;
 						continue;
 
@@ -144,8 +134,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val4 = reader.ReadInt64();
-						instance.rightUser = val4;
+						instance.rightUser = reader.ReadInt64();
 						instance.rightUserSpecified = true;
 						continue;
 
@@ -155,8 +144,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val5 = reader.ReadInt32();
-						instance.rightTotalGold = val5;
+						instance.rightTotalGold = reader.ReadInt32();
 						instance.rightTotalGoldSpecified = true;
 						continue;
 
@@ -166,8 +154,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val6 = reader.ReadInt32();
-						instance.rightTotalBetCount = val6;
+						instance.rightTotalBetCount = reader.ReadInt32();
 						instance.rightTotalBetCountSpecified = true;
 						continue;
 
@@ -177,8 +164,7 @@ namespace view
 							instance = new PBViewServerForwardBattleBetInfo();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val7 = reader.ReadInt64();
-						instance.vsId = val7;
+						instance.vsId = reader.ReadInt64();
 						instance.vsIdSpecified = true;
 						continue;
 			    }

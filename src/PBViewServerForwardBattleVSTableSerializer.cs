@@ -27,122 +27,108 @@ namespace view
 			// no bytes at all.
 			if( instance.leftUserSpecified )
 			{
-				long val1 = instance.leftUser;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val1, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.leftUser, writer );
 			}
 
 			if( instance.leftServerSpecified )
 			{
-				int val2 = instance.leftServer;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val2, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.leftServer, writer );
 			}
 
 			if( instance.rightUserSpecified )
 			{
-				long val3 = instance.rightUser;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val3, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.rightUser, writer );
 			}
 
 			if( instance.rightServerSpecified )
 			{
-				int val4 = instance.rightServer;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val4, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.rightServer, writer );
 			}
 
 			if( instance.vsIdSpecified )
 			{
-				long val5 = instance.vsId;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val5, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.vsId, writer );
 			}
 
 			if( instance.roundSpecified )
 			{
-				int val6 = instance.round;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val6, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.round, writer );
 			}
 
 			if( instance.stateSpecified )
 			{
-				int val7 = instance.state;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val7, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.state, writer );
 			}
 
 			if( instance.winnerSpecified )
 			{
-				long val8 = instance.winner;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val8, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.winner, writer );
 			}
 
 			if( instance.idSpecified )
 			{
-				long val9 = instance.id;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val9, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.id, writer );
 			}
 
 			// Nested messages have no Specified flag; a null reference is what leaves the field
 			// out.
 			if( instance.playback != null )
-			{				LBE.Data.PlaybackData val10 = instance.playback;
+			{				LBE.Data.PlaybackData playback = instance.playback;
 				// Sub-messages use the length-delimited wire type, and StartSubItem and EndSubItem
 				// must always be called in pairs so the length prefix is filled in.
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 10, ProtoBuf.WireType.String, writer );
-				ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoWriter.StartSubItem( val10, writer );
-				LBE.Data.PlaybackDataSerializer.Write( val10, writer );
-				ProtoBuf.ProtoWriter.EndSubItem( token10, writer ); 
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem( playback, writer );
+				LBE.Data.PlaybackDataSerializer.Write( playback, writer );
+				ProtoBuf.ProtoWriter.EndSubItem( token, writer ); 
 			}
 
 			if( instance.summary != null )
-			{				PBBattleSummaryMessage val11 = instance.summary;
+			{				PBBattleSummaryMessage summary = instance.summary;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 11, ProtoBuf.WireType.String, writer );
 				// Summary is written the same way as playback: a length-prefixed block wrapping
 				// its own serializer.
-				ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoWriter.StartSubItem( val11, writer );
-				PBBattleSummaryMessageSerializer.Write( val11, writer );
-				ProtoBuf.ProtoWriter.EndSubItem( token11, writer ); 
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem( summary, writer );
+				PBBattleSummaryMessageSerializer.Write( summary, writer );
+				ProtoBuf.ProtoWriter.EndSubItem( token, writer ); 
 			}
 
 			if( instance.leftRankSpecified )
 			{
-				int val12 = instance.leftRank;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 12, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val12, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.leftRank, writer );
 			}
 
 			if( instance.rightRankSpecified )
 			{
-				int val13 = instance.rightRank;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 13, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val13, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.rightRank, writer );
 			}
 
 			if( instance.battleIdSpecified )
 			{
-				long val14 = instance.battleId;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 14, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val14, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.battleId, writer );
 			}
 
 			if( instance.leftDestinyLevelSpecified )
 			{
-				int val15 = instance.leftDestinyLevel;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 15, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val15, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.leftDestinyLevel, writer );
 			}
 
 			if( instance.rightDestinyLevelSpecified )
 			{
-				int val16 = instance.rightDestinyLevel;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 16, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val16, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.rightDestinyLevel, writer );
 			}
 
 			// Extension data kept from reading is appended after all known fields.
@@ -176,8 +162,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val1 = reader.ReadInt64();
-						instance.leftUser = val1;
+						instance.leftUser = reader.ReadInt64();
 						instance.leftUserSpecified = true;
 						continue;
 
@@ -187,8 +172,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val2 = reader.ReadInt32();
-						instance.leftServer = val2;
+						instance.leftServer = reader.ReadInt32();
 						instance.leftServerSpecified = true;
 						continue;
 
@@ -198,8 +182,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val3 = reader.ReadInt64();
-						instance.rightUser = val3;
+						instance.rightUser = reader.ReadInt64();
 						instance.rightUserSpecified = true;
 						continue;
 
@@ -209,8 +192,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val4 = reader.ReadInt32();
-						instance.rightServer = val4;
+						instance.rightServer = reader.ReadInt32();
 						instance.rightServerSpecified = true;
 						continue;
 
@@ -220,8 +202,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val5 = reader.ReadInt64();
-						instance.vsId = val5;
+						instance.vsId = reader.ReadInt64();
 						instance.vsIdSpecified = true;
 						continue;
 
@@ -231,8 +212,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val6 = reader.ReadInt32();
-						instance.round = val6;
+						instance.round = reader.ReadInt32();
 						instance.roundSpecified = true;
 						continue;
 
@@ -242,8 +222,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val7 = reader.ReadInt32();
-						instance.state = val7;
+						instance.state = reader.ReadInt32();
 						instance.stateSpecified = true;
 						continue;
 
@@ -253,8 +232,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val8 = reader.ReadInt64();
-						instance.winner = val8;
+						instance.winner = reader.ReadInt64();
 						instance.winnerSpecified = true;
 						continue;
 
@@ -264,8 +242,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val9 = reader.ReadInt64();
-						instance.id = val9;
+						instance.id = reader.ReadInt64();
 						instance.idSpecified = true;
 						continue;
 
@@ -277,17 +254,17 @@ namespace view
 						}
 						// The existing playback is passed in so a repeated field 10 is merged into
 						// the same object instead of replacing it.
-						LBE.Data.PlaybackData val10 = instance.playback;
+						LBE.Data.PlaybackData playback = instance.playback;
 						// The sub-item token limits the nested reader to this field's length;
 						// EndSubItem must follow even when the nested message is empty.
-						ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem( reader );
-						LBE.Data.PlaybackData newVal10 = LBE.Data.PlaybackDataSerializer.Read( val10, reader );
-						ProtoBuf.ProtoReader.EndSubItem( token10, reader );
+						ProtoBuf.SubItemToken playbackToken = ProtoBuf.ProtoReader.StartSubItem( reader );
+						LBE.Data.PlaybackData mergedPlayback = LBE.Data.PlaybackDataSerializer.Read( playback, reader );
+						ProtoBuf.ProtoReader.EndSubItem( playbackToken, reader );
 						// The current playback is replaced only by a non-null result, so an
 						// existing value is never cleared here.
-						if( newVal10 != null )
+						if( mergedPlayback != null )
 						{
-							instance.playback = newVal10;
+							instance.playback = mergedPlayback;
 						}
 						continue;
 
@@ -299,13 +276,13 @@ namespace view
 						}
 						// The summary is merged into the existing object, following the same rule
 						// as playback.
-						PBBattleSummaryMessage val11 = instance.summary;
-						ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem( reader );
-						PBBattleSummaryMessage newVal11 = PBBattleSummaryMessageSerializer.Read( val11, reader );
-						ProtoBuf.ProtoReader.EndSubItem( token11, reader );
-						if( newVal11 != null )
+						PBBattleSummaryMessage summary = instance.summary;
+						ProtoBuf.SubItemToken summaryToken = ProtoBuf.ProtoReader.StartSubItem( reader );
+						PBBattleSummaryMessage mergedSummary = PBBattleSummaryMessageSerializer.Read( summary, reader );
+						ProtoBuf.ProtoReader.EndSubItem( summaryToken, reader );
+						if( mergedSummary != null )
 						{
-							instance.summary = newVal11;
+							instance.summary = mergedSummary;
 						}
 						continue;
 
@@ -315,8 +292,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val12 = reader.ReadInt32();
-						instance.leftRank = val12;
+						instance.leftRank = reader.ReadInt32();
 						instance.leftRankSpecified = true;
 						continue;
 
@@ -326,8 +302,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val13 = reader.ReadInt32();
-						instance.rightRank = val13;
+						instance.rightRank = reader.ReadInt32();
 						instance.rightRankSpecified = true;
 						continue;
 
@@ -337,8 +312,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val14 = reader.ReadInt64();
-						instance.battleId = val14;
+						instance.battleId = reader.ReadInt64();
 						instance.battleIdSpecified = true;
 						continue;
 
@@ -348,8 +322,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val15 = reader.ReadInt32();
-						instance.leftDestinyLevel = val15;
+						instance.leftDestinyLevel = reader.ReadInt32();
 						instance.leftDestinyLevelSpecified = true;
 						continue;
 
@@ -359,8 +332,7 @@ namespace view
 							instance = new PBViewServerForwardBattleVSTable();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val16 = reader.ReadInt32();
-						instance.rightDestinyLevel = val16;
+						instance.rightDestinyLevel = reader.ReadInt32();
 						instance.rightDestinyLevelSpecified = true;
 						continue;
 			    }

@@ -21,23 +21,20 @@ namespace view
 			// Type, playCount and maxCount are each written only if marked as specified.
 			if( instance.typeSpecified )
 			{
-				int val1 = instance.type;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val1, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.type, writer );
 			}
 
 			if( instance.playCountSpecified )
 			{
-				int val2 = instance.playCount;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val2, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.playCount, writer );
 			}
 
 			if( instance.maxCountSpecified )
 			{
-				int val3 = instance.maxCount;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val3, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.maxCount, writer );
 			}
 
 			// Unknown fields kept from a previous read are written back after the known ones.
@@ -72,8 +69,7 @@ namespace view
 							instance = new PBViewSingleRaidInstance();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val1 = reader.ReadInt32();
-						instance.type = val1;
+						instance.type = reader.ReadInt32();
 						// The Specified flag records presence, so an explicit zero count is told
 						// apart from an absent one.
 						instance.typeSpecified = true;
@@ -85,8 +81,7 @@ namespace view
 							instance = new PBViewSingleRaidInstance();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val2 = reader.ReadInt32();
-						instance.playCount = val2;
+						instance.playCount = reader.ReadInt32();
 						instance.playCountSpecified = true;
 						continue;
 
@@ -96,8 +91,7 @@ namespace view
 							instance = new PBViewSingleRaidInstance();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val3 = reader.ReadInt32();
-						instance.maxCount = val3;
+						instance.maxCount = reader.ReadInt32();
 						instance.maxCountSpecified = true;
 						continue;
 			    }

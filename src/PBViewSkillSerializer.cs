@@ -23,58 +23,50 @@ namespace view
 			{
 				// The id and userId fields are 64-bit; the other fields are 32-bit, and the reader
 				// must read each with the matching width.
-				long val1 = instance.id;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val1, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.id, writer );
 			}
 
 			if( instance.userIdSpecified )
 			{
-				long val2 = instance.userId;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt64( val2, writer );
+				ProtoBuf.ProtoWriter.WriteInt64( instance.userId, writer );
 			}
 
 			if( instance.gidSpecified )
 			{
-				int val3 = instance.gid;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val3, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.gid, writer );
 			}
 
 			if( instance.levelSpecified )
 			{
-				int val4 = instance.level;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val4, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.level, writer );
 			}
 
 			if( instance.activeSpecified )
 			{
-				int val5 = instance.active;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val5, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.active, writer );
 			}
 
 			if( instance.positionSpecified )
 			{
-				int val6 = instance.position;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val6, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.position, writer );
 			}
 
 			if( instance.activePVPSpecified )
 			{
-				int val7 = instance.activePVP;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val7, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.activePVP, writer );
 			}
 
 			if( instance.positionPVPSpecified )
 			{
-				int val8 = instance.positionPVP;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val8, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.positionPVP, writer );
 			}
 
 			// Extension data is appended last so that unknown fields from earlier input are kept.
@@ -110,8 +102,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val1 = reader.ReadInt64();
-						instance.id = val1;
+						instance.id = reader.ReadInt64();
 						// Marking the field as specified ensures Write emits it, even when the
 						// value is zero.
 						instance.idSpecified = true;
@@ -123,8 +114,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						long val2 = reader.ReadInt64();
-						instance.userId = val2;
+						instance.userId = reader.ReadInt64();
 						instance.userIdSpecified = true;
 						continue;
 
@@ -134,8 +124,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val3 = reader.ReadInt32();
-						instance.gid = val3;
+						instance.gid = reader.ReadInt32();
 						instance.gidSpecified = true;
 						continue;
 
@@ -145,8 +134,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val4 = reader.ReadInt32();
-						instance.level = val4;
+						instance.level = reader.ReadInt32();
 						instance.levelSpecified = true;
 						continue;
 
@@ -156,8 +144,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val5 = reader.ReadInt32();
-						instance.active = val5;
+						instance.active = reader.ReadInt32();
 						instance.activeSpecified = true;
 						continue;
 
@@ -167,8 +154,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val6 = reader.ReadInt32();
-						instance.position = val6;
+						instance.position = reader.ReadInt32();
 						instance.positionSpecified = true;
 						continue;
 
@@ -178,8 +164,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val7 = reader.ReadInt32();
-						instance.activePVP = val7;
+						instance.activePVP = reader.ReadInt32();
 						instance.activePVPSpecified = true;
 						continue;
 
@@ -189,8 +174,7 @@ namespace view
 							instance = new PBViewSkill();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val8 = reader.ReadInt32();
-						instance.positionPVP = val8;
+						instance.positionPVP = reader.ReadInt32();
 						instance.positionPVPSpecified = true;
 						continue;
 			    }

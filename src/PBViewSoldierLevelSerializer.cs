@@ -21,16 +21,14 @@ namespace view
 			// Soldier and level are each written only when flagged as specified.
 			if( instance.soldierSpecified )
 			{
-				int val1 = instance.soldier;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val1, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.soldier, writer );
 			}
 
 			if( instance.levelSpecified )
 			{
-				int val2 = instance.level;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val2, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.level, writer );
 			}
 
 			// Unknown fields from input are re-emitted after the known fields.
@@ -64,8 +62,7 @@ namespace view
 							instance = new PBViewSoldierLevel();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val1 = reader.ReadInt32();
-						instance.soldier = val1;
+						instance.soldier = reader.ReadInt32();
 						// The flag records that level or soldier was present, even if its value
 						// was zero.
 						instance.soldierSpecified = true;
@@ -77,8 +74,7 @@ namespace view
 							instance = new PBViewSoldierLevel();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val2 = reader.ReadInt32();
-						instance.level = val2;
+						instance.level = reader.ReadInt32();
 						instance.levelSpecified = true;
 						continue;
 			    }

@@ -18,17 +18,15 @@ namespace view
 					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(PBViewSoulFragment), instance.GetType() );
 			}
 			{
-				int val1 = instance.gid;
 				// Field numbering starts at 2; number 1 is not used here and falls through to
 				// extension data when read.
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val1, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.gid, writer );
 			}
 
 			{
-				int val2 = instance.count;
 				ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer );
-				ProtoBuf.ProtoWriter.WriteInt32( val2, writer );
+				ProtoBuf.ProtoWriter.WriteInt32( instance.count, writer );
 			}
 
 			// Extension data is appended last so that unknown fields are preserved.
@@ -61,10 +59,9 @@ namespace view
 							instance = new PBViewSoulFragment();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val1 = reader.ReadInt32();
 						// No presence flag is set; an absent field simply keeps its default value
 						// and is still written on output.
-						instance.gid = val1;
+						instance.gid = reader.ReadInt32();
 						continue;
 
 					case 3:
@@ -73,8 +70,7 @@ namespace view
 							instance = new PBViewSoulFragment();
 							ProtoBuf.ProtoReader.NoteObject( instance, reader );
 						}
-						int val2 = reader.ReadInt32();
-						instance.count = val2;
+						instance.count = reader.ReadInt32();
 						continue;
 			    }
 			}
