@@ -37,9 +37,8 @@ namespace view
 				{
 					if(instance == null)
 					{
-						ForwardRoundReward obj = new ForwardRoundReward();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						instance = obj;
+						instance = new ForwardRoundReward();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					// Other tags are kept as extension data and are written back by Write.
 					reader.AppendExtensionData(instance);
@@ -48,9 +47,8 @@ namespace view
 				{
 					if(instance == null)
 					{
-						ForwardRoundReward obj2 = new ForwardRoundReward();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-						instance = obj2;
+						instance = new ForwardRoundReward();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					global::System.Collections.Generic.List<PBViewReward> roundReward = instance.roundReward;
 					if(roundReward == null)
@@ -74,9 +72,8 @@ namespace view
 			// An empty message still yields a new object, so Read never returns null.
 			if(instance == null)
 			{
-				ForwardRoundReward obj3 = new ForwardRoundReward();
-				global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				instance = obj3;
+				instance = new ForwardRoundReward();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
 			return instance;
 		}

@@ -83,9 +83,8 @@ namespace view
 										{
 											// The instance is created lazily on the first field
 											// and registered with the reader right away.
-											PBAllianceWarStatus obj = new PBAllianceWarStatus();
-											global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-											instance = obj;
+											instance = new PBAllianceWarStatus();
+											global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 										}
 										reader.AppendExtensionData(instance);
 									}
@@ -93,9 +92,8 @@ namespace view
 									{
 										if(instance == null)
 										{
-											PBAllianceWarStatus obj2 = new PBAllianceWarStatus();
-											global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-											instance = obj2;
+											instance = new PBAllianceWarStatus();
+											global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 										}
 										instance.level = reader.ReadInt32();
 										instance.levelSpecified = true;
@@ -105,9 +103,8 @@ namespace view
 								{
 									if(instance == null)
 									{
-										PBAllianceWarStatus obj3 = new PBAllianceWarStatus();
-										global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-										instance = obj3;
+										instance = new PBAllianceWarStatus();
+										global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 									}
 									// The existing layout is passed in so incoming fields merge
 									// into it; a null result leaves the old layout in place.
@@ -125,9 +122,8 @@ namespace view
 							{
 								if(instance == null)
 								{
-									PBAllianceWarStatus obj4 = new PBAllianceWarStatus();
-									global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-									instance = obj4;
+									instance = new PBAllianceWarStatus();
+									global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 								}
 								instance.icon = reader.ReadInt32();
 								instance.iconSpecified = true;
@@ -137,9 +133,8 @@ namespace view
 						{
 							if(instance == null)
 							{
-								PBAllianceWarStatus obj5 = new PBAllianceWarStatus();
-								global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-								instance = obj5;
+								instance = new PBAllianceWarStatus();
+								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 							}
 							instance.score = reader.ReadInt32();
 							instance.scoreSpecified = true;
@@ -149,9 +144,8 @@ namespace view
 					{
 						if(instance == null)
 						{
-							PBAllianceWarStatus obj6 = new PBAllianceWarStatus();
-							global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-							instance = obj6;
+							instance = new PBAllianceWarStatus();
+							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
 						string name;
 						// A null string keeps the previous name, but nameSpecified is still set.
@@ -166,9 +160,8 @@ namespace view
 				{
 					if(instance == null)
 					{
-						PBAllianceWarStatus obj7 = new PBAllianceWarStatus();
-						global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-						instance = obj7;
+						instance = new PBAllianceWarStatus();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
 					instance.allianceId = reader.ReadInt64();
 					instance.allianceIdSpecified = true;
@@ -177,9 +170,8 @@ namespace view
 			// With no fields at all, a new empty status is returned, so the result is never null.
 			if(instance == null)
 			{
-				PBAllianceWarStatus obj8 = new PBAllianceWarStatus();
-				global::ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-				instance = obj8;
+				instance = new PBAllianceWarStatus();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
 			return instance;
 		}
