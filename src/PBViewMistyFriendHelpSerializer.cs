@@ -56,10 +56,9 @@ namespace view
             List<string> textParams = instance.textParams;
             if (textParams != null)
             {
-                List<string> strList = textParams;
                 // Each element gets its own header with field 5, which is the unpacked form.
                 // Strings cannot be packed, so the reader below expects exactly this shape.
-                foreach (string textParam in strList)
+                foreach (string textParam in textParams)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
                     ProtoBuf.ProtoWriter.WriteString(textParam, writer);
@@ -119,7 +118,7 @@ namespace view
         public static PBViewMistyFriendHelp Read(PBViewMistyFriendHelp instance, ProtoBuf.ProtoReader reader)
         {
             List<string> values;
-            int fieldHeader;
+            int fieldNumber;
             int field;
             string text;
             int intValue;
@@ -196,14 +195,14 @@ namespace view
                         // Stores the current field number so that TryReadFieldHeader only consumes
                         // a following header for the same field. Any other header is left for the
                         // main loop to read.
-                        fieldHeader = reader.FieldNumber;
+                        fieldNumber = reader.FieldNumber;
                         // The first element is read without a header check because the loop
                         // already consumed its header. That is why a do-while is used instead of a
                         // while.
                         do
                         {
                             values.Add(reader.ReadString());
-                        } while (reader.TryReadFieldHeader(fieldHeader));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         // The header of the next field, if any, has already been looked at by
                         // TryReadFieldHeader. Going back to the loop reads it normally, and the
                         // result is the same as break here.

@@ -60,8 +60,7 @@ namespace view
             List<int> fightHero = instance.fightHero;
             if (fightHero != null)
             {
-                List<int> numList = fightHero;
-                foreach (int item in numList)
+                foreach (int item in fightHero)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                     // A negative int is written as a ten-byte varint because WriteInt32
@@ -72,8 +71,7 @@ namespace view
             List<int> heroInfo = instance.heroInfo;
             if (heroInfo != null)
             {
-                List<int> numList = heroInfo;
-                foreach (int item in numList)
+                foreach (int item in heroInfo)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
@@ -147,8 +145,7 @@ namespace view
             List<string> optText = instance.optText;
             if (optText != null)
             {
-                List<string> strList = optText;
-                foreach (string option in strList)
+                foreach (string option in optText)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
                     ProtoBuf.ProtoWriter.WriteString(option, writer);
@@ -157,8 +154,7 @@ namespace view
             List<int> showNpc = instance.showNpc;
             if (showNpc != null)
             {
-                List<int> numList = showNpc;
-                foreach (int item in numList)
+                foreach (int item in showNpc)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
@@ -175,8 +171,7 @@ namespace view
             List<int> deadHero = instance.deadHero;
             if (deadHero != null)
             {
-                List<int> numList = deadHero;
-                foreach (int item in numList)
+                foreach (int item in deadHero)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
@@ -196,7 +191,7 @@ namespace view
         /// </summary>
         public static PBViewMistyInstance Read(PBViewMistyInstance instance, ProtoBuf.ProtoReader reader)
         {
-            int fieldHeader;
+            int fieldNumber;
             int field;
             string text;
             List<int> values;
@@ -297,11 +292,11 @@ namespace view
                             // Unpacked form: this reads this element, then keeps reading while the
                             // next header has the same field number. For example, three headers
                             // for field 7 in a row yield three values in one pass.
-                            fieldHeader = reader.FieldNumber;
+                            fieldNumber = reader.FieldNumber;
                             do
                             {
                                 values.Add(reader.ReadInt32());
-                            } while (reader.TryReadFieldHeader(fieldHeader));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -329,11 +324,11 @@ namespace view
                             values = new List<int>();
                         if (reader.WireType != ProtoBuf.WireType.String)
                         {
-                            fieldHeader = reader.FieldNumber;
+                            fieldNumber = reader.FieldNumber;
                             do
                             {
                                 values.Add(reader.ReadInt32());
-                            } while (reader.TryReadFieldHeader(fieldHeader));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -468,11 +463,11 @@ namespace view
                         List<string> textValues = instance.optText;
                         if (textValues == null)
                             textValues = new List<string>();
-                        fieldHeader = reader.FieldNumber;
+                        fieldNumber = reader.FieldNumber;
                         do
                         {
                             textValues.Add(reader.ReadString());
-                        } while (reader.TryReadFieldHeader(fieldHeader));
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
 
                     case 19:
@@ -487,11 +482,11 @@ namespace view
                             values = new List<int>();
                         if (reader.WireType != ProtoBuf.WireType.String)
                         {
-                            fieldHeader = reader.FieldNumber;
+                            fieldNumber = reader.FieldNumber;
                             do
                             {
                                 values.Add(reader.ReadInt32());
-                            } while (reader.TryReadFieldHeader(fieldHeader));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -527,11 +522,11 @@ namespace view
                             values = new List<int>();
                         if (reader.WireType != ProtoBuf.WireType.String)
                         {
-                            fieldHeader = reader.FieldNumber;
+                            fieldNumber = reader.FieldNumber;
                             do
                             {
                                 values.Add(reader.ReadInt32());
-                            } while (reader.TryReadFieldHeader(fieldHeader));
+                            } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {

@@ -55,13 +55,12 @@ namespace view {
             }
             int fieldNum = reader.FieldNumber;
             do {
-              global::System.Collections.Generic.List<PBViewUserBagItem> list = items;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each item is read into a new object, since null is passed, and is bounded by its
               // own sub-item token.
               PBViewUserBagItem item = global::view.PBViewUserBagItemSerializer.Read(null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(item);
+              items.Add(item);
             }
             while (reader.TryReadFieldHeader(fieldNum));
             continue;

@@ -534,13 +534,12 @@ namespace view
               int championRewardField = reader.FieldNumber;
               do
               {
-                List<PBViewReward> list = championRewardList;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 // Passing null makes the element serializer create a fresh element for each entry,
                 // so elements never share state.
                 PBViewReward pbViewReward = PBViewRewardSerializer.Read(null, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                list.Add(pbViewReward);
+                championRewardList.Add(pbViewReward);
               }
               while (reader.TryReadFieldHeader(championRewardField));
               continue;
@@ -557,11 +556,10 @@ namespace view
               int roundRewardField = reader.FieldNumber;
               do
               {
-                List<ForwardRoundReward> list = forwardRoundRewardList;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 ForwardRoundReward forwardRoundReward = ForwardRoundRewardSerializer.Read(null, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                list.Add(forwardRoundReward);
+                forwardRoundRewardList.Add(forwardRoundReward);
               }
               while (reader.TryReadFieldHeader(roundRewardField));
               continue;
@@ -578,11 +576,10 @@ namespace view
               int championServerRewardField = reader.FieldNumber;
               do
               {
-                List<PBViewReward> list = championServerRewardList;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 PBViewReward pbViewReward = PBViewRewardSerializer.Read(null, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                list.Add(pbViewReward);
+                championServerRewardList.Add(pbViewReward);
               }
               while (reader.TryReadFieldHeader(championServerRewardField));
               continue;
@@ -599,11 +596,10 @@ namespace view
               int vsTableField = reader.FieldNumber;
               do
               {
-                List<PBViewServerForwardBattleVSTable> list = serverForwardBattleVstableList;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 PBViewServerForwardBattleVSTable serverForwardBattleVsTable = PBViewServerForwardBattleVSTableSerializer.Read(null, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                list.Add(serverForwardBattleVsTable);
+                serverForwardBattleVstableList.Add(serverForwardBattleVsTable);
               }
               while (reader.TryReadFieldHeader(vsTableField));
               continue;
@@ -620,11 +616,10 @@ namespace view
               int betStatusField = reader.FieldNumber;
               do
               {
-                List<PBViewServerForwardBattleBetInfo> list = betStatusList;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 PBViewServerForwardBattleBetInfo battleBetInfo = PBViewServerForwardBattleBetInfoSerializer.Read(null, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                list.Add(battleBetInfo);
+                betStatusList.Add(battleBetInfo);
               }
               while (reader.TryReadFieldHeader(betStatusField));
               continue;
@@ -641,11 +636,10 @@ namespace view
               int battleRankField = reader.FieldNumber;
               do
               {
-                List<PBForwardBattleRankItem> list = forwardBattleRankItemList;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 PBForwardBattleRankItem forwardBattleRankItem = PBForwardBattleRankItemSerializer.Read(null, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                list.Add(forwardBattleRankItem);
+                forwardBattleRankItemList.Add(forwardBattleRankItem);
               }
               while (reader.TryReadFieldHeader(battleRankField));
               continue;
