@@ -23,11 +23,6 @@ namespace ProtoBuf
         Fixed32 = 5,
     }
 
-    /// <summary>Named only by an alias in ViewForwardBattleSerializer.designer.cs; no member is used.</summary>
-    public enum DataFormat
-    {
-    }
-
     /// <summary>Where a message keeps the fields that its serializer does not know.</summary>
     public interface IExtension : Real.IExtension
     {

@@ -2,7 +2,6 @@ namespace view {
     using System;
     using ProtoBuf;
     using System.Collections.Generic;
-    using DF = ProtoBuf.DataFormat;
     public class ViewForwardBattleSerializer {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static void Write(view.ViewForwardBattle obj, ProtoBuf.ProtoWriter writer) {
