@@ -167,146 +167,146 @@ break;
 public static PBActivityConf.PBActivityType Read (PBActivityConf.PBActivityType value, ProtoReader reader)
 {
 PBActivityConf.PBActivityType result;
-int i32;
+int enumValue;
 // A value that fits in 32 bits but is not on the list is not cast through. It goes to the default
 // branch.
-i32 = reader.ReadInt32();
+enumValue = reader.ReadInt32();
 // Each case label is the integer form of the member it returns, so a valid input comes back as the
 // same number.
-switch(i32)
+switch(enumValue)
 {
-case (int)(PBActivityConf.PBActivityType)(1001):
+case 1001:
 result = (PBActivityConf.PBActivityType)(1001);
 break;
-case (int)(PBActivityConf.PBActivityType)(1002):
+case 1002:
 result = (PBActivityConf.PBActivityType)(1002);
 break;
-case (int)(PBActivityConf.PBActivityType)(1003):
+case 1003:
 result = (PBActivityConf.PBActivityType)(1003);
 break;
-case (int)(PBActivityConf.PBActivityType)(1004):
+case 1004:
 result = (PBActivityConf.PBActivityType)(1004);
 break;
-case (int)(PBActivityConf.PBActivityType)(1005):
+case 1005:
 result = (PBActivityConf.PBActivityType)(1005);
 break;
-case (int)(PBActivityConf.PBActivityType)(1006):
+case 1006:
 result = (PBActivityConf.PBActivityType)(1006);
 break;
-case (int)(PBActivityConf.PBActivityType)(1007):
+case 1007:
 result = (PBActivityConf.PBActivityType)(1007);
 break;
-case (int)(PBActivityConf.PBActivityType)(1008):
+case 1008:
 result = (PBActivityConf.PBActivityType)(1008);
 break;
-case (int)(PBActivityConf.PBActivityType)(1009):
+case 1009:
 result = (PBActivityConf.PBActivityType)(1009);
 break;
-case (int)(PBActivityConf.PBActivityType)(1010):
+case 1010:
 result = (PBActivityConf.PBActivityType)(1010);
 break;
-case (int)(PBActivityConf.PBActivityType)(1011):
+case 1011:
 result = (PBActivityConf.PBActivityType)(1011);
 break;
-case (int)(PBActivityConf.PBActivityType)(1012):
+case 1012:
 result = (PBActivityConf.PBActivityType)(1012);
 break;
-case (int)(PBActivityConf.PBActivityType)(1013):
+case 1013:
 result = (PBActivityConf.PBActivityType)(1013);
 break;
-case (int)(PBActivityConf.PBActivityType)(1014):
+case 1014:
 result = (PBActivityConf.PBActivityType)(1014);
 break;
-case (int)(PBActivityConf.PBActivityType)(1015):
+case 1015:
 result = (PBActivityConf.PBActivityType)(1015);
 break;
-case (int)(PBActivityConf.PBActivityType)(1016):
+case 1016:
 result = (PBActivityConf.PBActivityType)(1016);
 break;
-case (int)(PBActivityConf.PBActivityType)(1017):
+case 1017:
 result = (PBActivityConf.PBActivityType)(1017);
 break;
-case (int)(PBActivityConf.PBActivityType)(1018):
+case 1018:
 result = (PBActivityConf.PBActivityType)(1018);
 break;
-case (int)(PBActivityConf.PBActivityType)(1019):
+case 1019:
 result = (PBActivityConf.PBActivityType)(1019);
 break;
-case (int)(PBActivityConf.PBActivityType)(1020):
+case 1020:
 result = (PBActivityConf.PBActivityType)(1020);
 break;
-case (int)(PBActivityConf.PBActivityType)(1021):
+case 1021:
 result = (PBActivityConf.PBActivityType)(1021);
 break;
-case (int)(PBActivityConf.PBActivityType)(1022):
+case 1022:
 result = (PBActivityConf.PBActivityType)(1022);
 break;
-case (int)(PBActivityConf.PBActivityType)(1023):
+case 1023:
 result = (PBActivityConf.PBActivityType)(1023);
 break;
-case (int)(PBActivityConf.PBActivityType)(1024):
+case 1024:
 result = (PBActivityConf.PBActivityType)(1024);
 break;
-case (int)(PBActivityConf.PBActivityType)(1025):
+case 1025:
 result = (PBActivityConf.PBActivityType)(1025);
 break;
-case (int)(PBActivityConf.PBActivityType)(1026):
+case 1026:
 result = (PBActivityConf.PBActivityType)(1026);
 break;
-case (int)(PBActivityConf.PBActivityType)(1027):
+case 1027:
 result = (PBActivityConf.PBActivityType)(1027);
 break;
-case (int)(PBActivityConf.PBActivityType)(1035):
+case 1035:
 result = (PBActivityConf.PBActivityType)(1035);
 break;
-case (int)(PBActivityConf.PBActivityType)(1036):
+case 1036:
 result = (PBActivityConf.PBActivityType)(1036);
 break;
-case (int)(PBActivityConf.PBActivityType)(1037):
+case 1037:
 result = (PBActivityConf.PBActivityType)(1037);
 break;
-case (int)(PBActivityConf.PBActivityType)(1038):
+case 1038:
 result = (PBActivityConf.PBActivityType)(1038);
 break;
-case (int)(PBActivityConf.PBActivityType)(1039):
+case 1039:
 result = (PBActivityConf.PBActivityType)(1039);
 break;
-case (int)(PBActivityConf.PBActivityType)(1040):
+case 1040:
 result = (PBActivityConf.PBActivityType)(1040);
 break;
-case (int)(PBActivityConf.PBActivityType)(1041):
+case 1041:
 result = (PBActivityConf.PBActivityType)(1041);
 break;
-case (int)(PBActivityConf.PBActivityType)(1042):
+case 1042:
 result = (PBActivityConf.PBActivityType)(1042);
 break;
-case (int)(PBActivityConf.PBActivityType)(1043):
+case 1043:
 result = (PBActivityConf.PBActivityType)(1043);
 break;
-case (int)(PBActivityConf.PBActivityType)(1044):
+case 1044:
 result = (PBActivityConf.PBActivityType)(1044);
 break;
-case (int)(PBActivityConf.PBActivityType)(1045):
+case 1045:
 result = (PBActivityConf.PBActivityType)(1045);
 break;
-case (int)(PBActivityConf.PBActivityType)(1046):
+case 1046:
 result = (PBActivityConf.PBActivityType)(1046);
 break;
-case (int)(PBActivityConf.PBActivityType)(1047):
+case 1047:
 result = (PBActivityConf.PBActivityType)(1047);
 break;
-case (int)(PBActivityConf.PBActivityType)(1048):
+case 1048:
 result = (PBActivityConf.PBActivityType)(1048);
 break;
-case (int)(PBActivityConf.PBActivityType)(1100):
+case 1100:
 result = (PBActivityConf.PBActivityType)(1100);
 break;
-case (int)(PBActivityConf.PBActivityType)(1101):
+case 1101:
 result = (PBActivityConf.PBActivityType)(1101);
 break;
 default:
 // This call throws for any number not listed, including zero and negatives.
-reader.ThrowEnumException(typeof (PBActivityConf.PBActivityType), i32);
+reader.ThrowEnumException(typeof (PBActivityConf.PBActivityType), enumValue);
 // The assignment only satisfies definite assignment of result. Execution does not get here after
 // the throw above.
 result = default(PBActivityConf.PBActivityType);
